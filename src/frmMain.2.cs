@@ -12,7 +12,6 @@ namespace CepMushaf
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-        private System.ComponentModel.IContainer components = null;
         private bool ilkBolumGecH = true;
         private bool ilkBolumGecA = true;
         private bool ilkBolumGecK = true;
@@ -198,7 +197,7 @@ namespace CepMushaf
 			}
 			try
 			{
-                resKitap.Image = new System.Drawing.Bitmap(pUrl);
+                resKitap.Image = new System.Drawing.Bitmap(pUrl.Replace('\\', System.IO.Path.DirectorySeparatorChar));
 			}
 			catch(Exception ex)
 			{
@@ -460,6 +459,61 @@ namespace CepMushaf
             // Passes the current page number to ExitProgram as text.
             ExitProgram(((object)lbSayfaBilgi.Tag).ToString());
 		}
+
+        private void ExitProgram(string pSayfa)
+        {
+            StopSound();
+            // pSayfa is the page of the Quran or the translation; a hadith's place is its number.
+            cUtils.SayfaKaydet(pSayfa, pSayfa, txtHadis.Value.ToString(), AktifBolum == Bolum.Kuran, AktifBolum == Bolum.TurkceMeal, AktifBolum == Bolum.HadisiSerif);
+            cUtils.UnRotateThis();
+            // Closing the form ends Application.Run, and with it Program.Main.
+            this.Close();
+        }
+
+        private void btnOnceki_MouseDown(object sender, MouseEventArgs e)
+        {
+            OncekiSayfa(true);
+        }
+
+        private void btnSonraki_MouseDown(object sender, MouseEventArgs e)
+        {
+            SonrakiSayfa();
+        }
+
+        private void btnYukari_MouseDown(object sender, MouseEventArgs e)
+        {
+            // As the Up key.
+            AsagiKaydir(0);
+        }
+
+        private void pictureBox2_MouseDown(object sender, MouseEventArgs e)
+        {
+            // As the Down key.
+            YukariKaydir(0);
+        }
+
+        private void pnBorder_Resize(object sender, EventArgs e)
+        {
+            pBorderHeight = pnBorder.Height;
+            lbSayfaBilgi.Left = (pnBorder.Width - lbSayfaBilgi.Width) / 2;
+        }
+
+        private void btnDondur_Click(object sender, EventArgs e)
+        {
+            cUtils.RotateThis90();
+        }
+
+        private void frmMain_Deactivate(object sender, EventArgs e)
+        {
+        }
+
+        private void pMainBody_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void pMainBody_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
 
 
 

@@ -136,16 +136,6 @@ namespace CepMushaf
             cUtils.RegSetValue("BoundH", pnMain.Bounds.Height.ToString(), "Ayarlar");
         }
 
-        private System.Windows.Forms.Panel pnBorder;
-        private System.Windows.Forms.PictureBox pMainBody;
-        private System.Windows.Forms.PictureBox btnMenu;
-        private System.Windows.Forms.PictureBox btnAsagi;
-        private System.Windows.Forms.PictureBox btnYukari;
-        private System.Windows.Forms.PictureBox btnSonraki;
-        private System.Windows.Forms.PictureBox btnOnceki;
-        private System.Windows.Forms.PictureBox btnExit;
-        private System.Windows.Forms.Panel pnKuranMenu;
-        private System.Windows.Forms.Label lbSureAdi;
 
         private void btnSayfayaGit_Click(System.Object sender, System.EventArgs e)
         {
@@ -158,17 +148,6 @@ namespace CepMushaf
                 MealYukle(cmbSayfa.SelectedIndex.ToString());
         }
 
-        private System.Windows.Forms.Panel pnUstBilgi;
-        private System.Windows.Forms.PictureBox resKitap;
-        private System.Windows.Forms.PictureBox btnAsagi2;
-        private System.Windows.Forms.PictureBox btnYukari2;
-        private System.Windows.Forms.Panel pnBilgi;
-        private System.Windows.Forms.Panel pnHadis;
-        private System.Windows.Forms.PictureBox btnDondur;
-        private System.Windows.Forms.ComboBox cmbSayfa;
-        public System.Windows.Forms.Panel pnMain;
-        private System.Windows.Forms.Panel pnFrmIntro;
-        private System.Windows.Forms.Panel pnButtons;
 
 
         private void MenuAc()
@@ -188,13 +167,57 @@ namespace CepMushaf
 
         private void MenuKapat()
         {
+            pnFrmIntro.Visible = false;
         }
 
-        private System.Windows.Forms.PictureBox btnAra;
-        public System.Windows.Forms.PictureBox btnStop;
-        public System.Windows.Forms.PictureBox btnPlay;
-        public System.Windows.Forms.PictureBox btnKaydet;
-        public System.Windows.Forms.PictureBox btnAnaMenu;
+        private void tmrMenu_Tick(object sender, EventArgs e)
+        {
+            tmrMenu.Enabled = false;
+            MenuKapat();
+        }
+
+        private void btnMenu_MouseDown(object sender, MouseEventArgs e)
+        {
+            MenuAc();
+        }
+
+        private void btnMenu_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void btnAnaMenu_Click(object sender, EventArgs e)
+        {
+            // Back to the main menu: the strip grows to the full intro panel that Activated lays
+            // out, with the menu shown and no timer to hide it.
+            tmrMenu.Enabled = false;
+            pnFrmIntro.Top = 0;
+            pnFrmIntro.Height = Convert.ToInt16(800 * cUtils.YukseklikCarpan);
+            pnButtonsSabit.Visible = true;
+            pnFrmIntro.Visible = true;
+            pnFrmIntro.BringToFront();
+        }
+
+        private void btnAnaMenu_EnabledChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void btnKaydet_Click(object sender, EventArgs e)
+        {
+            sayfaKaydet();
+        }
+
+        private void btnAra_Click(object sender, EventArgs e)
+        {
+            // The go-to panel of the open section.
+            if (AktifBolum == Bolum.HadisiSerif)
+            {
+                pnHadis.Visible = true;
+                pnHadis.BringToFront();
+            }
+            else
+                btnKitap_Click(sender, e);
+        }
+
 
         private void frmMain_Activated(System.Object sender, System.EventArgs e)
         {
@@ -263,26 +286,82 @@ namespace CepMushaf
             pButton.Top = pButton.Top - 3;
         }
 
+        private void btnGiris_Click(object sender, EventArgs e)
+        {
+            BrowserYukle();
+            pnIntroMain.Visible = false;
+            pnButtons.Visible = true;
+            pnButtonsSabit.Visible = true;
+        }
+
+        private void pnMenuButtons_MouseDown(object sender, MouseEventArgs e)
+        {
+            mouseMenuY = e.Y;
+        }
+
+        private void pnMenuButtons_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left) return;
+            // The list follows the finger, its bottom never above the bottom of pnButtonsSabit
+            // and its top never below the top.
+            int yeniTop = pnMenuButtons.Top + e.Y - mouseMenuY;
+            if (yeniTop < pnButtonsSabit.Height - pnMenuButtons.Height) yeniTop = pnButtonsSabit.Height - pnMenuButtons.Height;
+            if (yeniTop > 0) yeniTop = 0;
+            pnMenuButtons.Top = yeniTop;
+        }
+
+        private void mnKuran_Click(object sender, EventArgs e)
+        {
+            // The first time in a process the section opens at the page last read, later where it
+            // was.
+            AktifBolum = Bolum.Kuran;
+            btnGit();
+            ArapcaGoster();
+            if (ilkBolumGecA) CurrentArapca = Convert.ToInt16(cUtils.RegGetValue("SonKuran", "Okuma", "0"));
+            ilkBolumGecA = false;
+            resDuzenle(CurrentArapca, true);
+        }
+
+        private void mnTurkceMeal_Click(object sender, EventArgs e)
+        {
+            AktifBolum = Bolum.TurkceMeal;
+            btnGit();
+            if (ilkBolumGecK) lbSayfaBilgi.Tag = cUtils.RegGetValue("SonAyet", "Okuma", "0");
+            ilkBolumGecK = false;
+            TurkceGoster();
+            MenuAc();
+        }
+
+        private void mnHadis_Click(object sender, EventArgs e)
+        {
+            AktifBolum = Bolum.HadisiSerif;
+            btnGit();
+            HadisGoster(ilkBolumGecH ? cUtils.RegGetValue("SonHadis", "Okuma", "1") : txtHadis.Value.ToString());
+            ilkBolumGecH = false;
+            MenuAc();
+        }
+
+        private void mnAyarlar_Click(object sender, EventArgs e)
+        {
+            // The settings live in the go-to panel.
+            btnKitap_Click(sender, e);
+        }
+
+        private void mnYardim_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void mnHakkinda_Click(object sender, EventArgs e)
+        {
+        }
 
 
-        private System.Windows.Forms.PictureBox mnHadis;
-        private System.Windows.Forms.PictureBox mnCikis;
-        private System.Windows.Forms.PictureBox mnHakkinda;
-        public System.Windows.Forms.PictureBox pCepMushaf;
-        private System.Windows.Forms.PictureBox mnYardim;
-        private System.Windows.Forms.PictureBox mnTurkceMeal;
-        private System.Windows.Forms.PictureBox mnAyarlar;
-        private System.Windows.Forms.PictureBox mnKuran;
-        public System.Windows.Forms.Timer tmrMenu;
-        private System.Windows.Forms.Panel pnButtonsSabit;
-        private System.Windows.Forms.Panel pnMenuButtons;
+
 
         /// <summary>
         /// Decides which loader the page-jump handler calls.
         /// </summary>
         public Bolum AktifBolum;
-        private System.Windows.Forms.Label lbVersiyon;
-        private System.Windows.Forms.PictureBox btnGiris;
 
 
         /// <summary>

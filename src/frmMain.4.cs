@@ -164,6 +164,45 @@ namespace CepMushaf
                 }
         }
 
+        public void PauseSound()
+        {
+            pPlaying = 2;
+            player.controls.pause();
+            tmrPlayer.Enabled = false;
+            pBackLight.Release();
+        }
+
+        private void btnPlay_Click(object sender, System.EventArgs e)
+        {
+            PlaySound();
+            if (pPlaying == 1)
+                btnPlay.Image = global::CepMushaf.Properties.Resources.btnPause;
+            else
+                btnPlay.Image = global::CepMushaf.Properties.Resources.btnPlay;
+            // Enabled again by StopSound.
+            btnAnaMenu.Enabled = false;
+        }
+
+        private void btnStop_Click(object sender, System.EventArgs e)
+        {
+            StopSound();
+            btnPlay.Image = global::CepMushaf.Properties.Resources.btnPlay;
+        }
+
+        private void tmrPlayer_Tick(object sender, System.EventArgs e)
+        {
+            // The track has ended when the position is back at 0 after it ran; then the
+            // recitation goes on with the next page.
+            double pos = player.controls.currentPosition;
+            if (pos == 0 && PlayerPosition > 0 && pPlaying == 1)
+            {
+                PlayerPosition = 0;
+                OkumaDurdur();
+            }
+            else
+                PlayerPosition = pos;
+        }
+
         public void sayfaKaydet()
         {
             // Exactly one of the three flags is true, naming the section being saved.
@@ -401,6 +440,84 @@ namespace CepMushaf
         private void btnBodyKapat_Click(object sender, System.EventArgs e)
         {
             pnKuranMenu.Visible = false;
+        }
+
+        private void ComboAdim(ComboBox pCombo, int pAdim)
+        {
+            // Steps the selection by pAdim, staying within the items.
+            int yeni = pCombo.SelectedIndex + pAdim;
+            if (yeni >= 0 && yeni < pCombo.Items.Count) pCombo.SelectedIndex = yeni;
+        }
+
+        private void prev1_Click(object sender, System.EventArgs e)
+        {
+            ComboAdim(cmbSure, -1);
+        }
+
+        private void next1_Click(object sender, System.EventArgs e)
+        {
+            ComboAdim(cmbSure, 1);
+        }
+
+        private void prev2_Click(object sender, System.EventArgs e)
+        {
+            ComboAdim(cmbSayfa, -1);
+        }
+
+        private void next2_Click(object sender, System.EventArgs e)
+        {
+            ComboAdim(cmbSayfa, 1);
+        }
+
+        private void prev3_Click(object sender, System.EventArgs e)
+        {
+            ComboAdim(cmbCuz, -1);
+        }
+
+        private void next3_Click(object sender, System.EventArgs e)
+        {
+            ComboAdim(cmbCuz, 1);
+        }
+
+        private void chkTamEkran_CheckStateChanged(object sender, System.EventArgs e)
+        {
+            KitapTamEkran(chkTamEkran.Checked);
+            CepMushaf.Classes.cUtils.RegSetValue("TamEkran", chkTamEkran.Checked.ToString(), "Ayarlar");
+        }
+
+        private void chkYatay_CheckStateChanged(object sender, System.EventArgs e)
+        {
+            // btnGit applies it when a page opens.
+            CepMushaf.Classes.cUtils.RegSetValue("YatayEkran", chkYatay.Checked.ToString(), "Ayarlar");
+        }
+
+        private void txtHadis_GotFocus(object sender, System.EventArgs e)
+        {
+            pnNumPad.Visible = true;
+        }
+
+        private void nm1_Click(object sender, System.EventArgs e)
+        {
+            // The first digit after btnGit (Tag "0") starts a new number, later ones append. A
+            // digit that would pass the maximum is not taken.
+            string sayi = ((Button)sender).Text;
+            if (txtHadis.Tag.ToString() != "0") sayi = txtHadis.Value.ToString() + sayi;
+            txtHadis.Tag = "1";
+            if (Convert.ToDecimal(sayi) <= txtHadis.Maximum) txtHadis.Value = Convert.ToDecimal(sayi);
+        }
+
+        private void btnHadiseGit_Click_1(object sender, System.EventArgs e)
+        {
+            btnGit();
+            HadisGoster(txtHadis.Value.ToString());
+            pnHadis.Visible = false;
+        }
+
+        private void btnHadisKaydedileneGit_Click(object sender, System.EventArgs e)
+        {
+            btnGit();
+            btnHD_Click(sender, e);
+            pnHadis.Visible = false;
         }
 
         private void btnKitap_Click(object sender, System.EventArgs e)

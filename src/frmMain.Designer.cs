@@ -244,7 +244,7 @@ namespace CepMushaf
             this.btnBodyKapat.Name = "btnBodyKapat";
             this.btnBodyKapat.Size = new System.Drawing.Size(100, 55);
             this.btnBodyKapat.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.btnBodyKapat.Click += new System.EventHandler(this.btnBodyKapat_Click_1);
+            this.btnBodyKapat.Click += new System.EventHandler(this.btnBodyKapat_Click);
             // 
             // label7
             // 

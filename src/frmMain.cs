@@ -115,8 +115,23 @@ namespace CepMushaf
         private CheckBox chkKaydet;
         private Button btnHadisKaydedileneGit;
         private string pLines;
+        /// <summary>
+        /// Height of the page border pnBorder, kept by pnBorder_Resize.
+        /// </summary>
+        private int pBorderHeight = 0;
+        /// <summary>
+        /// One scroll step of YukariKaydir and AsagiKaydir.
+        /// </summary>
+        private double pKaydirmaDeger = 0;
+        /// <summary>
+        /// Row of the timing table srtData that tmrOynat_Tick waits for.
+        /// </summary>
+        private int srtCurrent = 0;
+        /// <summary>
+        /// Line boundaries read from kitap\main.slf.
+        /// </summary>
+        private System.Collections.Generic.List<string> pLineList = new System.Collections.Generic.List<string>();
 
-        public Bolum AktifBolum;
         public bool pYukariKaydir = false;
         /// <summary>
         /// Static like mouseMenuY: starts at zero once per process, not once per form.
@@ -127,7 +142,6 @@ namespace CepMushaf
         /// </summary>
         private static double lastPos = 0.0;
         private CheckBox chkYatay;
-        private WebBrowser wBrowser;
         private System.ComponentModel.IContainer components;
         /// <summary>
         /// Called with disposing true from Dispose() and false from the finalizer. Only the true

@@ -27,9 +27,9 @@ namespace CepMushaf.Classes
         {
             Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
 
-            // CodeBase includes the file name, and GetDirectoryName strips it off, leaving the
-            // folder that holds the meal files.
-            return System.IO.Path.GetDirectoryName(assembly.GetName().CodeBase);
+            // CodeBase is a URI that includes the file name. Its local path is the file's, and
+            // GetDirectoryName strips the name off, leaving the folder that holds the meal files.
+            return System.IO.Path.GetDirectoryName(new Uri(assembly.GetName().CodeBase).LocalPath);
 
         }
 
