@@ -18,6 +18,7 @@ namespace CepMushaf.Tests
     {
         protected const BindingFlags Her = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         protected readonly frmMain frm;
+        private readonly MesajCevaplayici beklenmeyen = new MesajCevaplayici(null, 1500);
 
         protected FormTesti()
         {
@@ -77,35 +78,43 @@ namespace CepMushaf.Tests
             Olay(pMenu);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (FieldInfo alan in typeof(frmMain).GetFields(Her))
                 if (alan.FieldType == typeof(Timer)) ((Timer)alan.GetValue(frm)).Enabled = false;
             frm.Dispose();
+            beklenmeyen.Dispose();
+            Assert.Empty(beklenmeyen.Metinler);
         }
     }
 
     /// <summary>
-    /// Answers every MessageBox shown while it is in use with one button, keeping each text.
+    /// Answers every MessageBox shown while it is in use, keeping each text: with the button
+    /// named, or with the last one (No, Cancel, OK) when none is named, once the box has stood
+    /// for pGecikmeMs.
     /// </summary>
     public sealed class MesajCevaplayici : IDisposable
     {
         public readonly List<string> Metinler = new List<string>();
-        private readonly List<Form> cevaplanan = new List<Form>();
+        private readonly Dictionary<Form, DateTime> gorulen = new Dictionary<Form, DateTime>();
         private readonly Timer zaman = new Timer();
 
-        public MesajCevaplayici(string pDugme)
+        public MesajCevaplayici(string pDugme, int pGecikmeMs = 0)
         {
             zaman.Interval = 50;
             zaman.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm" && !cevaplanan.Contains(f))
+                    if (f.GetType().Name == "MessageBoxForm" && !f.IsDisposed)
                     {
-                        cevaplanan.Add(f);
+                        if (!gorulen.ContainsKey(f)) gorulen[f] = DateTime.Now;
+                        if (gorulen[f] == DateTime.MinValue || (DateTime.Now - gorulen[f]).TotalMilliseconds < pGecikmeMs) break;
+                        gorulen[f] = DateTime.MinValue;
                         Metinler.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        Button dugme = null;
                         foreach (Control c in f.Controls)
-                            if (c.Text == pDugme) ((Button)c).PerformClick();
+                            if (c is Button && (pDugme == null || c.Text == pDugme)) dugme = (Button)c;
+                        dugme.PerformClick();
                         break;
                     }
             };
