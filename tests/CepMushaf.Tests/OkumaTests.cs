@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-
 using System.Windows.Forms;
 using CepMushaf.Classes;
 using WMPLib;

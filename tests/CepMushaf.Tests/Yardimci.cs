@@ -97,6 +97,7 @@ namespace CepMushaf.Tests
     {
         public readonly List<string> Metinler = new List<string>();
         private readonly Dictionary<Form, DateTime> gorulen = new Dictionary<Form, DateTime>();
+        private readonly List<Form> cevaplanan = new List<Form>();
         private readonly Timer zaman = new Timer();
 
         public MesajCevaplayici(string pDugme, int pGecikmeMs = 0)
@@ -104,19 +105,23 @@ namespace CepMushaf.Tests
             zaman.Interval = 50;
             zaman.Tick += delegate
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm" && !f.IsDisposed)
-                    {
-                        if (!gorulen.ContainsKey(f)) gorulen[f] = DateTime.Now;
-                        if (gorulen[f] == DateTime.MinValue || (DateTime.Now - gorulen[f]).TotalMilliseconds < pGecikmeMs) break;
-                        gorulen[f] = DateTime.MinValue;
-                        Metinler.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        Button dugme = null;
-                        foreach (Control c in f.Controls)
-                            if (c is Button && (pDugme == null || c.Text == pDugme)) dugme = (Button)c;
-                        dugme.PerformClick();
-                        break;
-                    }
+                // The last box is the innermost when one opens over another. A click can come
+                // before the box takes it, so it is repeated until the box goes.
+                Form f = null;
+                foreach (Form acik in Application.OpenForms)
+                    if (acik.GetType().Name == "MessageBoxForm") f = acik;
+                if (f == null) return;
+                if (!gorulen.ContainsKey(f)) gorulen[f] = DateTime.Now;
+                if ((DateTime.Now - gorulen[f]).TotalMilliseconds < pGecikmeMs) return;
+                if (!cevaplanan.Contains(f))
+                {
+                    cevaplanan.Add(f);
+                    Metinler.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                }
+                Button dugme = null;
+                foreach (Control c in f.Controls)
+                    if (c is Button && (pDugme == null || c.Text == pDugme)) dugme = (Button)c;
+                dugme.PerformClick();
             };
             zaman.Start();
         }
