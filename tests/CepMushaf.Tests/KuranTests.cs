@@ -30,6 +30,31 @@ namespace CepMushaf.Tests
             Assert.Equal(0, Sayfa);
             Assert.False(Alan<Panel>("pnKuranMenu").Visible);
             Assert.Equal("Sy:0 Cüz:1 1-Fâtiha ", UstBilgi);
+
+            Olay("pnUstBilgi_Click");
+            Assert.True(Alan<ComboBox>("cmbSure2").Visible);
+            Alan<ComboBox>("cmbSure2").SelectedIndex = 1;
+            Olay("btnSuregit2_Click");
+            Assert.Equal(1, Sayfa);
+        }
+
+        [Fact]
+        public void Kaydirma_SayfayiKaydirirSonundaSonrakiSayfayaGecer()
+        {
+            cUtils.RegSetValue("SonKuran", "1", "Okuma");
+            BolumAc("mnKuran_Click");
+            PictureBox sayfa = Alan<PictureBox>("resKitap");
+            Assert.Equal(Alan<Panel>("pnBorder").Height, Alan<int>("pBorderHeight"));
+            int ilk = sayfa.Top;
+
+            Fare("resKitap_MouseDown", 400);
+            Fare("resKitap_MouseUp", 280);
+            Assert.Equal(ilk - 100, sayfa.Top);
+            Cagir("frmMain_KeyDown", frm, new KeyEventArgs(Keys.Up));
+            Assert.True(sayfa.Top > ilk - 100);
+
+            for (int i = 0; i < 20 && Sayfa == 1; i++) Fare("pictureBox2_MouseDown", 0);
+            Assert.Equal(2, Sayfa);
         }
 
         [Fact]
