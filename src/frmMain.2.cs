@@ -84,6 +84,8 @@ namespace CepMushaf
                 wBrowser.Top = 0;
                 wBrowser.Visible = false;
                 wBrowser.BringToFront();
+                // Resize is raised by hand so the new browser takes pnMain's size.
+                this.frmMain_Resize(this, new EventArgs());
 			}
 		}
         private void KitapTamEkran(bool TamEkran)

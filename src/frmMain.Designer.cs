@@ -281,7 +281,7 @@ namespace CepMushaf
             this.chkTamEkran.Size = new System.Drawing.Size(200, 30);
             this.chkTamEkran.TabIndex = 48;
             this.chkTamEkran.Text = "Tam Ekran";
-            this.chkTamEkran.CheckStateChanged += new System.EventHandler(this.chkTamEkran_CheckStateChanged);
+            this.chkTamEkran.CheckedChanged += new System.EventHandler(this.chkTamEkran_CheckStateChanged);
             // 
             // chkKaydet
             // 
@@ -340,7 +340,7 @@ namespace CepMushaf
             this.chkYatay.Size = new System.Drawing.Size(125, 40);
             this.chkYatay.TabIndex = 50;
             this.chkYatay.Text = "Yatay Oku";
-            this.chkYatay.CheckStateChanged += new System.EventHandler(this.chkYatay_CheckStateChanged);
+            this.chkYatay.CheckedChanged += new System.EventHandler(this.chkYatay_CheckStateChanged);
             // 
             // label6
             // 
@@ -1451,6 +1451,7 @@ namespace CepMushaf
             this.lbUstBilgi.Location = new System.Drawing.Point(0, 0);
             this.lbUstBilgi.Name = "lbUstBilgi";
             this.lbUstBilgi.Size = new System.Drawing.Size(399, 34);
+            this.lbUstBilgi.Click += new System.EventHandler(this.pnUstBilgi_Click);
             // 
             // pnUstBilgi
             // 
@@ -1853,6 +1854,7 @@ namespace CepMushaf
             this.mnCikis.Name = "mnCikis";
             this.mnCikis.Size = new System.Drawing.Size(265, 90);
             this.mnCikis.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.mnCikis.Click += new System.EventHandler(this.btn_Exit_Click);
             // 
             // mnHakkinda
             // 

@@ -15,7 +15,7 @@ namespace CepMushaf.Tests
 
             Olay("btnGiris_Click");
 
-            Assert.NotNull(Alan<WebBrowser>("wBrowser"));
+            Assert.Equal(Alan<Panel>("pnMain").Size, Alan<WebBrowser>("wBrowser").Size);
             Assert.False(Alan<Panel>("pnIntroMain").Visible);
             Assert.True(Alan<Panel>("pnButtonsSabit").Visible);
         }

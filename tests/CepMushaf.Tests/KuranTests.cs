@@ -31,7 +31,7 @@ namespace CepMushaf.Tests
             Assert.False(Alan<Panel>("pnKuranMenu").Visible);
             Assert.Equal("Sy:0 Cüz:1 1-Fâtiha ", UstBilgi);
 
-            Olay("pnUstBilgi_Click");
+            Tikla("lbUstBilgi");
             Assert.True(Alan<ComboBox>("cmbSure2").Visible);
             Alan<ComboBox>("cmbSure2").SelectedIndex = 1;
             Olay("btnSuregit2_Click");
@@ -124,6 +124,21 @@ namespace CepMushaf.Tests
 
             Olay("btnDondur_Click");
             Assert.Equal(Yon.Angle90, SystemSettings.ScreenOrientation);
+        }
+
+        [Fact]
+        public void TamEkran_KayitliAyarAcilistaUygulanir()
+        {
+            cUtils.RegSetValue("TamEkran", "False", "Ayarlar");
+            FormAc();
+            BolumAc("mnKuran_Click");
+            Assert.Equal(DockStyle.None, Alan<Panel>("pnMain").Dock);
+            Assert.Equal(new Size(420, 640), Alan<WebBrowser>("wBrowser").Size);
+
+            cUtils.RegSetValue("TamEkran", "True", "Ayarlar");
+            FormAc();
+            BolumAc("mnKuran_Click");
+            Assert.Equal(DockStyle.Fill, Alan<Panel>("pnMain").Dock);
         }
     }
 }

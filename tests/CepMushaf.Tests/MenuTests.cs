@@ -82,10 +82,11 @@ namespace CepMushaf.Tests
             BolumAc("mnKuran_Click");
             Assert.Equal(Yon.Angle90, SystemSettings.ScreenOrientation);
 
+            Olay("btnAnaMenu_Click");
             using (MesajCevaplayici mesaj = new MesajCevaplayici("No"))
             {
-                Olay("btn_Exit_Click");
-                Assert.Single(mesaj.Metinler);
+                Tikla("mnCikis");
+                Assert.Equal("Kuran-ı Kerimde kaldığınız yer kaydedilsin mi?", Assert.Single(mesaj.Metinler));
             }
             Assert.Equal("5", cUtils.RegGetValue("Sayfa", ""));
             Assert.Equal(Yon.Angle0, SystemSettings.ScreenOrientation);

@@ -73,6 +73,8 @@ namespace CepMushaf.Tests
         public void ZamanlamaDosyasi_TabloyaOkunurBozuksaMesajVerir()
         {
             File.WriteAllText(srt, "10 630 315X12 A1 400X14 315 630X");
+            // Read windowed, the records scale to the page area's width.
+            Alan<CheckBox>("chkTamEkran").Checked = false;
             BolumAc("mnKuran_Click");
             Olay("btnPlay_Click");
 

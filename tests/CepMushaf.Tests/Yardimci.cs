@@ -17,11 +17,18 @@ namespace CepMushaf.Tests
     public abstract class FormTesti : IDisposable
     {
         protected const BindingFlags Her = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        protected readonly frmMain frm;
+        protected frmMain frm;
         private readonly MesajCevaplayici beklenmeyen = new MesajCevaplayici(null, 1500);
 
         protected FormTesti()
         {
+            FormAc();
+        }
+
+        /// <summary>A new form, loaded with the settings saved now; the one before is closed.</summary>
+        protected void FormAc()
+        {
+            if (frm != null) FormKapat();
             Microsoft.WindowsCE.Forms.SystemSettings.ScreenOrientation = Microsoft.WindowsCE.Forms.ScreenOrientation.Angle0;
             frm = new frmMain();
             frm.Show();
@@ -41,6 +48,12 @@ namespace CepMushaf.Tests
         protected void Fare(string pAd, int pY, MouseButtons pDugme = MouseButtons.Left)
         {
             Cagir(pAd, frm, new MouseEventArgs(pDugme, 1, 0, pY, 0));
+        }
+
+        /// <summary>Raises the control's Click, as a tap on it does.</summary>
+        protected void Tikla(string pAd)
+        {
+            typeof(Control).GetMethod("OnClick", Her).Invoke(Alan<Control>(pAd), new object[] { EventArgs.Empty });
         }
 
         protected T Alan<T>(string pAd)
@@ -78,11 +91,16 @@ namespace CepMushaf.Tests
             Olay(pMenu);
         }
 
-        public virtual void Dispose()
+        private void FormKapat()
         {
             foreach (FieldInfo alan in typeof(frmMain).GetFields(Her))
                 if (alan.FieldType == typeof(Timer)) ((Timer)alan.GetValue(frm)).Enabled = false;
             frm.Dispose();
+        }
+
+        public virtual void Dispose()
+        {
+            FormKapat();
             beklenmeyen.Dispose();
             Assert.Empty(beklenmeyen.Metinler);
         }
