@@ -232,10 +232,10 @@ namespace CepMushaf
 
             // cmbSureSayfa holds the start page of each of the 114 chapters in ascending order.
             // The chapter before the first one starting after this page is the current one; if
-            // none starts later, the selection stays unchanged.
-            for (int i = 0; i < 114; i++)
+            // none starts later, the last chapter is.
+            for (int i = 0; i <= 114; i++)
             {
-                if (Convert.ToInt16(cmbSureSayfa.Items[i].ToString().Trim()) > Convert.ToInt16(lbSayfaBilgi.Tag))
+                if (i == 114 || Convert.ToInt16(cmbSureSayfa.Items[i].ToString().Trim()) > Convert.ToInt16(lbSayfaBilgi.Tag))
                 {
                     cmbSure.SelectedIndex = i - 1;
                     break;
@@ -574,7 +574,7 @@ namespace CepMushaf
                 }
                 else if (Convert.ToInt16(srtData.Rows[srtCurrent]["Y"]) == 10000)
                 {
-                    if (Convert.ToInt16(srtData.Rows[srtCurrent + 1]["Y"]) > Convert.ToInt16(srtData.Rows[srtCurrent - 1]["Y"]))
+                    if (srtCurrent + 1 < srtData.Rows.Count && Convert.ToInt16(srtData.Rows[srtCurrent + 1]["Y"]) > Convert.ToInt16(srtData.Rows[srtCurrent - 1]["Y"]))
                         YukariKaydir(Convert.ToInt16(srtData.Rows[srtCurrent + 1]["Y"]) + resKitap.Top - Convert.ToInt16(srtData.Rows[0]["Y"]));
                 }
                 else if ((Convert.ToInt16(srtData.Rows[srtCurrent]["Y"]) + Convert.ToInt16(srtData.Rows[0]["Y"]) < Convert.ToInt16(srtData.Rows[srtCurrent - 1]["Y"])) && (Convert.ToInt16(srtData.Rows[srtCurrent - 1]["Y"]) != 10000))

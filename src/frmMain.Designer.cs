@@ -268,7 +268,7 @@ namespace CepMushaf
             this.panel6.Location = new System.Drawing.Point(0, 246);
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(621, 40);
-            this.panel6.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pMainBody_MouseUp);
+            this.panel6.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pMainBody_MouseUp);
             this.panel6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pMainBody_MouseDown);
             // 
             // chkTamEkran

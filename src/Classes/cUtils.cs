@@ -124,6 +124,7 @@ namespace CepMushaf.Classes
                 pGrup = "SOFTWARE\\RenbenexPDA\\" + pGrup;
             Microsoft.Win32.RegistryKey Key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(pGrup);
             Key.SetValue(pKey, pValue);
+            Key.Close();
         }
         /// <summary>
         /// Reverses RotateThis: 90 goes back to 0 and 270 back to 180. Orientations 0 and 180 are

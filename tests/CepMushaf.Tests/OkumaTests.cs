@@ -51,6 +51,8 @@ namespace CepMushaf.Tests
         {
             string kayitlar = "";
             for (int i = 0; i < 10; i++) kayitlar += i + " 300 " + (100 + 50 * i) + "X";
+            // The file ends with a verse marker, which has no row after it.
+            kayitlar += "9 A1 400X";
             File.WriteAllText(srt, kayitlar);
             Mp3Yaz(60);
             BolumAc("mnKuran_Click");
@@ -59,7 +61,7 @@ namespace CepMushaf.Tests
             Olay("btnPlay_Click");
             Assert.False(frm.btnAnaMenu.Enabled);
             Oynatici.currentPosition = 17;
-            Assert.True(Bekle(() => Alan<int>("srtCurrent") == 11));
+            Assert.True(Bekle(() => Alan<int>("srtCurrent") == 12));
             Assert.True(sayfa.Top < 0);
 
             Oynatici.currentPosition = 60;
