@@ -281,7 +281,7 @@ namespace CepMushaf
             this.chkTamEkran.Size = new System.Drawing.Size(200, 30);
             this.chkTamEkran.TabIndex = 48;
             this.chkTamEkran.Text = "Tam Ekran";
-            this.chkTamEkran.CheckedChanged += new System.EventHandler(this.chkTamEkran_CheckStateChanged);
+            this.chkTamEkran.CheckedChanged += new System.EventHandler(this.chkTamEkran_CheckedChanged);
             // 
             // chkKaydet
             // 
@@ -340,7 +340,7 @@ namespace CepMushaf
             this.chkYatay.Size = new System.Drawing.Size(125, 40);
             this.chkYatay.TabIndex = 50;
             this.chkYatay.Text = "Yatay Oku";
-            this.chkYatay.CheckedChanged += new System.EventHandler(this.chkYatay_CheckStateChanged);
+            this.chkYatay.CheckedChanged += new System.EventHandler(this.chkYatay_CheckedChanged);
             // 
             // label6
             // 
@@ -1277,7 +1277,7 @@ namespace CepMushaf
             this.btnSuregit.Name = "btnSuregit";
             this.btnSuregit.Size = new System.Drawing.Size(90, 46);
             this.btnSuregit.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.btnSuregit.Click += new System.EventHandler(this.cmbSureyeGit_Click);
+            this.btnSuregit.Click += new System.EventHandler(this.btnSuregit_Click);
             // 
             // cmbSureSayfa
             // 
@@ -1610,7 +1610,7 @@ namespace CepMushaf
             // tmrYurut
             // 
             this.tmrYurut.Interval = 200;
-            this.tmrYurut.Tick += new System.EventHandler(this.tmrOynat_Tick);
+            this.tmrYurut.Tick += new System.EventHandler(this.tmrYurut_Tick);
             // 
             // pnBilgi
             // 
@@ -1767,7 +1767,7 @@ namespace CepMushaf
             this.btnHadiseGit.Name = "btnHadiseGit";
             this.btnHadiseGit.Size = new System.Drawing.Size(133, 58);
             this.btnHadiseGit.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.btnHadiseGit.Click += new System.EventHandler(this.btnHadiseGit_Click_1);
+            this.btnHadiseGit.Click += new System.EventHandler(this.btnHadiseGit_Click);
             // 
             // btnHadisKaydedileneGit
             // 
@@ -2101,7 +2101,7 @@ namespace CepMushaf
             this.btnAsagi2.Name = "btnAsagi2";
             this.btnAsagi2.Size = new System.Drawing.Size(60, 60);
             this.btnAsagi2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.btnAsagi2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox2_MouseDown);
+            this.btnAsagi2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnAsagi_MouseDown);
             // 
             // btnAsagi
             // 
@@ -2110,7 +2110,7 @@ namespace CepMushaf
             this.btnAsagi.Name = "btnAsagi";
             this.btnAsagi.Size = new System.Drawing.Size(60, 60);
             this.btnAsagi.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.btnAsagi.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox2_MouseDown);
+            this.btnAsagi.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnAsagi_MouseDown);
             // 
             // pMainBody
             // 

@@ -260,7 +260,7 @@ namespace CepMushaf
             else MealYukle((((cmbCuz.SelectedIndex) * 20) + 1).ToString());
         }
 
-        private void cmbSureyeGit_Click(object sender, System.EventArgs e)
+        private void btnSuregit_Click(object sender, System.EventArgs e)
         {
             btnGit();
             if (AktifBolum == Bolum.Kuran) resDuzenle(Convert.ToInt16(cmbSureSayfa.Text.Trim()), true);
@@ -479,13 +479,13 @@ namespace CepMushaf
             ComboAdim(cmbCuz, 1);
         }
 
-        private void chkTamEkran_CheckStateChanged(object sender, System.EventArgs e)
+        private void chkTamEkran_CheckedChanged(object sender, System.EventArgs e)
         {
             KitapTamEkran(chkTamEkran.Checked);
             CepMushaf.Classes.cUtils.RegSetValue("TamEkran", chkTamEkran.Checked.ToString(), "Ayarlar");
         }
 
-        private void chkYatay_CheckStateChanged(object sender, System.EventArgs e)
+        private void chkYatay_CheckedChanged(object sender, System.EventArgs e)
         {
             // btnGit applies it when a page opens.
             CepMushaf.Classes.cUtils.RegSetValue("YatayEkran", chkYatay.Checked.ToString(), "Ayarlar");
@@ -506,7 +506,7 @@ namespace CepMushaf
             if (Convert.ToDecimal(sayi) <= txtHadis.Maximum) txtHadis.Value = Convert.ToDecimal(sayi);
         }
 
-        private void btnHadiseGit_Click_1(object sender, System.EventArgs e)
+        private void btnHadiseGit_Click(object sender, System.EventArgs e)
         {
             btnGit();
             HadisGoster(txtHadis.Value.ToString());
@@ -557,7 +557,7 @@ namespace CepMushaf
             else MealYukle(cmbSureSayfa.Text.Trim());
         }
 
-        private void tmrOynat_Tick(object sender, System.EventArgs e)
+        private void tmrYurut_Tick(object sender, System.EventArgs e)
         {
             // Acts on the timing row only once playback is 8 seconds past its POS, so the page
             // scrolls behind the voice. Row 0 is the baseline row, so stepping starts at 1.

@@ -488,7 +488,7 @@ namespace CepMushaf
             AsagiKaydir(0);
         }
 
-        private void pictureBox2_MouseDown(object sender, MouseEventArgs e)
+        private void btnAsagi_MouseDown(object sender, MouseEventArgs e)
         {
             // As the Down key.
             YukariKaydir(0);

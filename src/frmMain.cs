@@ -124,7 +124,7 @@ namespace CepMushaf
         /// </summary>
         private double pKaydirmaDeger = 0;
         /// <summary>
-        /// Row of the timing table srtData that tmrOynat_Tick waits for.
+        /// Row of the timing table srtData that tmrYurut_Tick waits for.
         /// </summary>
         private int srtCurrent = 0;
         /// <summary>

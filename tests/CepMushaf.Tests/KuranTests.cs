@@ -26,7 +26,7 @@ namespace CepMushaf.Tests
             Olay("btnAra_Click");
             Assert.True(Alan<Panel>("pnKuranMenu").Visible);
             Olay("prev1_Click");
-            Olay("cmbSureyeGit_Click");
+            Olay("btnSuregit_Click");
             Assert.Equal(0, Sayfa);
             Assert.False(Alan<Panel>("pnKuranMenu").Visible);
             Assert.Equal("Sy:0 Cüz:1 1-Fâtiha ", UstBilgi);
@@ -53,7 +53,7 @@ namespace CepMushaf.Tests
             Cagir("frmMain_KeyDown", frm, new KeyEventArgs(Keys.Up));
             Assert.True(sayfa.Top > ilk - 100);
 
-            for (int i = 0; i < 20 && Sayfa == 1; i++) Fare("pictureBox2_MouseDown", 0);
+            for (int i = 0; i < 20 && Sayfa == 1; i++) Fare("btnAsagi_MouseDown", 0);
             Assert.Equal(2, Sayfa);
         }
 

@@ -37,7 +37,7 @@ namespace CepMushaf.Tests
             Olay("txtHadis_GotFocus");
             Assert.True(Alan<Panel>("pnNumPad").Visible);
             Cagir("nm1_Click", Alan<Button>("nm3"), EventArgs.Empty);
-            Olay("btnHadiseGit_Click_1");
+            Olay("btnHadiseGit_Click");
 
             Assert.Equal("Hadis No:3", UstBilgi);
             Assert.Equal("3", cUtils.RegGetValue("SonHadis", "Okuma"));
