@@ -34,7 +34,7 @@ namespace CepMushaf
                     var chunks = data.Split('X');
                     for (int i = 0; i < chunks.Length; i++)
                     {
-                        pLineList.Add(chunks[i].ToString());
+                        pLineList.Add(chunks[i]);
                     }
                 }
             }
@@ -64,9 +64,9 @@ namespace CepMushaf
                         // the screen or panel width; e.g. Y 315 on a 480-pixel screen becomes
                         // 315*480/630 = 240.
                         if (pnMain.Dock == DockStyle.Fill)
-                            srtData.Rows.Add(0, Convert.ToInt16((Convert.ToDouble(630) * Screen.PrimaryScreen.Bounds.Width / 630)), Convert.ToInt16(Convert.ToDouble(Lines[2]) * Screen.PrimaryScreen.Bounds.Width / 630));
+                            srtData.Rows.Add(0, Convert.ToInt16((630.0 * Screen.PrimaryScreen.Bounds.Width / 630)), Convert.ToInt16(Convert.ToDouble(Lines[2]) * Screen.PrimaryScreen.Bounds.Width / 630));
                         else
-                            srtData.Rows.Add(0, Convert.ToInt16((Convert.ToDouble(630) * pnMain.Width / 630)), Convert.ToInt16(Convert.ToDouble(Lines[2]) * pnMain.Width / 630));
+                            srtData.Rows.Add(0, Convert.ToInt16((630.0 * pnMain.Width / 630)), Convert.ToInt16(Convert.ToDouble(Lines[2]) * pnMain.Width / 630));
                         // Chunk 0 is added again here as row 1. Trailing empty chunks after the
                         // last 'X' fail the three-field check and are skipped.
                         for (int iSrt = 0; iSrt < chunks.Length; iSrt++)
@@ -97,8 +97,7 @@ namespace CepMushaf
 
 
 
-                    srtCurrent = 0;
-                    srtCurrent = srtCurrent + 1;
+                    srtCurrent = 1;
                     tmrYurut.Enabled = true;
                     // The timing-driven timer replaces the player timer for this page.
                     tmrPlayer.Enabled = false;
@@ -222,7 +221,7 @@ namespace CepMushaf
         private void lbSayfaBilgi_TextChanged(object sender, System.EventArgs e)
         {
             // Section number is page/20 + 1, e.g. page 45 gives 3.
-            SayfaBilgiGuncelle((Convert.ToInt16(Convert.ToInt16(lbSayfaBilgi.Tag) / 20)) + 1);
+            SayfaBilgiGuncelle(Convert.ToInt16(lbSayfaBilgi.Tag) / 20 + 1);
         }
         private void SayfaBilgiGuncelle(int cuz)
         {
@@ -241,7 +240,7 @@ namespace CepMushaf
                     break;
                 }
             }
-            lbSureAdi.Text = (cmbSure.Text);
+            lbSureAdi.Text = cmbSure.Text;
             lbSureAdi.Left = pnBorder.Width - lbSureAdi.Width;
             lbUstBilgi.Text = "Sy:" + lbSayfaBilgi.Tag + " Cüz:" + cuz + " " + cmbSure.Text.Replace("- ", "-");
         }
@@ -256,8 +255,8 @@ namespace CepMushaf
         {
             btnGit();
             // Section index to its first page: index 2 gives page 41.
-            if (AktifBolum == Bolum.Kuran) resDuzenle(((cmbCuz.SelectedIndex) * 20) + 1, true);
-            else MealYukle((((cmbCuz.SelectedIndex) * 20) + 1).ToString());
+            if (AktifBolum == Bolum.Kuran) resDuzenle(cmbCuz.SelectedIndex * 20 + 1, true);
+            else MealYukle((cmbCuz.SelectedIndex * 20 + 1).ToString());
         }
 
         private void btnSuregit_Click(object sender, System.EventArgs e)
@@ -380,7 +379,7 @@ namespace CepMushaf
             pnKuranMenu.Visible = false;
 
             lbSayfaBilgi.Tag = pSayfaNo;
-            SayfaBilgiGuncelle((Convert.ToInt16(Convert.ToInt16(lbSayfaBilgi.Tag) / 20)) + 1);
+            SayfaBilgiGuncelle(Convert.ToInt16(lbSayfaBilgi.Tag) / 20 + 1);
             pnBilgi.Visible = true;
             btnOnceki.Enabled = true;
             btnSonraki.Enabled = true;

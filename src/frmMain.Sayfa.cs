@@ -340,7 +340,7 @@ namespace CepMushaf
 			else if (this.AktifBolum == Bolum.TurkceMeal)
 			{
 				// A meal page is the current Tag ±1.
-				this.MealYukle((Convert.ToInt16(this.lbSayfaBilgi.Tag.ToString())-1).ToString());
+				this.MealYukle((Convert.ToInt16(this.lbSayfaBilgi.Tag)-1).ToString());
 			}
 		}
 		private void YukariKaydirBrowser()
@@ -351,7 +351,7 @@ namespace CepMushaf
 			}
 			else if (this.AktifBolum == Bolum.TurkceMeal)
 			{
-				this.MealYukle((Convert.ToInt16(this.lbSayfaBilgi.Tag.ToString())+1).ToString());
+				this.MealYukle((Convert.ToInt16(this.lbSayfaBilgi.Tag)+1).ToString());
 			}
 		}
 
@@ -429,19 +429,19 @@ namespace CepMushaf
 
 		private void frmMain_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (e.KeyCode.ToString() == "Up")
+			if (e.KeyCode == Keys.Up)
 			{
 				this.AsagiKaydir(0);
 			}
-			if (e.KeyCode.ToString() == "Down")
+			if (e.KeyCode == Keys.Down)
 			{
 				this.YukariKaydir(0);
 			}
-			if (e.KeyCode.ToString() == "Left")
+			if (e.KeyCode == Keys.Left)
 			{
 				this.OncekiSayfa(true);
 			}
-			if (e.KeyCode.ToString() == "Right")
+			if (e.KeyCode == Keys.Right)
 			{
 				this.SonrakiSayfa();
 			}
@@ -459,7 +459,7 @@ namespace CepMushaf
 		private void btn_Exit_Click(object sender, System.EventArgs e)
 		{
             // Passes the current page number to ExitProgram as text.
-            ExitProgram(((object)lbSayfaBilgi.Tag).ToString());
+            ExitProgram(lbSayfaBilgi.Tag.ToString());
 		}
 
         private void ExitProgram(string pSayfa)
